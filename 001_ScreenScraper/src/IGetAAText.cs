@@ -1,0 +1,21 @@
+namespace ScreenScraper
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// TypeLibType 0x10c0 combines Dispatchable, Nonextensible and Dual. Calls may go through the
+    /// vtable or through IDispatch, so DispIds must stay stable.
+    /// </summary>
+    [ComImport, TypeLibType((short) 0x10c0), Guid("4652E117-CDF0-4B10-B3C9-4FE74FD0FA5B")]
+    public interface IGetAAText
+    {
+        /// <summary>
+        /// A window handle is passed as a 32-bit int here.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        string GetFullTextAA([In] int hwnd);
+    }
+}
