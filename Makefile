@@ -1,6 +1,9 @@
-# One command for everything: `make test` builds the library, its tests and the native stand-ins
-# in stubs/, then runs the tests under Mono.
-.PHONY: test
+# One command for everything: `make test` builds the native stand-ins in stubs/, the library and its
+# tests, then runs the tests under Mono.
+.PHONY: test stubs
 
-test:
-	dotnet test Tests
+stubs:
+	$(MAKE) -C stubs
+
+test: stubs
+	LD_LIBRARY_PATH=$(CURDIR)/stubs/build/lib dotnet test Tests

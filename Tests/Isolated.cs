@@ -17,10 +17,19 @@ namespace Tests
         {
             Directory.CreateDirectory(Folder);
             string here = Path.GetDirectoryName(typeof(Isolated).Assembly.Location);
-            foreach (string name in new[] { "ScreenScraper.dll", "ScreenScraper.dll.config", "stdole.dll", Path.GetFileName(typeof(Isolated).Assembly.Location) })
-                if (File.Exists(Path.Combine(here, name)))
-                    File.Copy(Path.Combine(here, name), Path.Combine(Folder, name));
+            foreach (string file in Directory.GetFiles(here))
+                if (file.EndsWith(".dll") || file.EndsWith(".config"))
+                    File.Copy(file, Path.Combine(Folder, Path.GetFileName(file)));
             domain = AppDomain.CreateDomain(Folder, null, new AppDomainSetup { ApplicationBase = Folder });
+        }
+
+        /// <summary>Copies the SDK's stand-in libraries from beside the tests into the folder.</summary>
+        public void CopySdkTo(string folder)
+        {
+            Directory.CreateDirectory(folder);
+            string sdk = Path.Combine(Path.GetDirectoryName(typeof(Isolated).Assembly.Location), "ScreenScraperSDK");
+            foreach (string file in Directory.GetFiles(sdk))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
         }
 
         public Probe Probe => (Probe)domain.CreateInstanceFromAndUnwrap(Path.Combine(Folder, Path.GetFileName(typeof(Probe).Assembly.Location)), typeof(Probe).FullName);
