@@ -140,11 +140,12 @@ HRESULT com_qi(void *itf, const char *iid, void **out)
 
 void com_unref(void *itf) { VCALL(itf, 2, uint32_t (*)(void *))(itf); }
 
+/* Mono's BSTR: UTF-16 text in a malloc'd block, its length in bytes in the 4 bytes before it. */
 BSTR bstr_new(const char *s)
 {
-    size_t n = 0, cap = strlen(s);
-    uint32_t *block = malloc(4 + (cap + 1) * 2);
-    OLECHAR *w = (OLECHAR *)(block + 1);
+    size_t n = 0;
+    uint32_t *block = malloc(4 + (strlen(s) + 1) * 2);
+    uint16_t *w = (uint16_t *)(block + 1);
     const unsigned char *p = (const unsigned char *)s;
     while (*p) {
         uint32_t c = *p++;
@@ -153,8 +154,7 @@ BSTR bstr_new(const char *s)
         while (more-- && (*p & 0xC0) == 0x80)
             c = (c << 6) | (*p++ & 0x3F);
         if (c >= 0x10000) {
-            c -= 0x10000;
-            w[n++] = 0xD800 | (c >> 10);
+            w[n++] = 0xD800 | ((c - 0x10000) >> 10);
             c = 0xDC00 | (c & 0x3FF);
         }
         w[n++] = c;
@@ -166,14 +166,13 @@ BSTR bstr_new(const char *s)
 
 char *bstr_utf8(const BSTR b)
 {
-    size_t n = 0;
-    while (b && b[n])
-        n++;
-    char *s = malloc(n * 4 + 1), *q = s;
+    const uint16_t *w = b;
+    size_t n = b ? ((const uint32_t *)b)[-1] / 2 : 0;
+    char *s = malloc(n * 3 + 1), *q = s;
     for (size_t i = 0; i < n; i++) {
-        uint32_t c = b[i];
+        uint32_t c = w[i];
         if (c >= 0xD800 && c < 0xDC00 && i + 1 < n)
-            c = 0x10000 + ((c - 0xD800) << 10) + (b[++i] - 0xDC00);
+            c = 0x10000 + ((c - 0xD800) << 10) + (w[++i] - 0xDC00);
         if (c < 0x80)
             *q++ = c;
         else if (c < 0x800)

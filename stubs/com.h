@@ -9,8 +9,7 @@
 #include <stdint.h>
 
 typedef int32_t HRESULT;
-typedef uint16_t OLECHAR;
-typedef OLECHAR *BSTR;
+typedef void *BSTR;
 typedef int16_t VARIANT_BOOL;
 typedef struct { uint32_t d1; uint16_t d2, d3; uint8_t d4[8]; } GUID;
 
@@ -53,6 +52,6 @@ HRESULT com_qi(void *itf, const char *iid, void **out);
 void com_unref(void *itf);
 #define VCALL(itf, slot, T) ((T)((*(void ***)(itf))[slot]))
 
-BSTR bstr_new(const char *utf8);                    /* laid out as Mono frees it: 4-byte length before */
+BSTR bstr_new(const char *utf8);                    /* in the form Mono reads and frees */
 char *bstr_utf8(const BSTR b);                      /* malloc'd UTF-8 copy; "" for NULL */
 #endif

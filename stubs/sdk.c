@@ -591,17 +591,13 @@ static HRESULT hl_PerformHighlight(void *self, int delay)
     return S_OK;
 }
 
-/* hwnd and count, then each mark's four corners, text length and UTF-16 text */
+/* hwnd and count, then each mark's four corners, text length and text */
 static HRESULT hl_GetSerializedSize(void *self, int *ret)
 {
     Highlight *h = SELF(self, Highlight);
-    int size = 8;
-    for (int i = 0; i < h->n; i++) {
-        BSTR b = bstr_new(h->marks[i].text);
-        size += 20 + ((uint32_t *)b)[-1];
-        free((uint32_t *)b - 1);
-    }
-    *ret = size;
+    *ret = 8;
+    for (int i = 0; i < h->n; i++)
+        *ret += 20 + strlen(h->marks[i].text);
     return S_OK;
 }
 
