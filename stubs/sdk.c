@@ -410,7 +410,7 @@ static HRESULT tcx_GetTextFromPoint(void *self, int hwnd, int x, int y, BSTR *re
 {
     int i;
     capture_point(self, hwnd, &x, &y);
-    i = item_at(hwnd ? hwnd : -1, x, y);
+    i = item_at(hwnd, x, y);
     *ret = bstr_new(i < 0 ? "" : item(i)->text);
     return S_OK;
 }
