@@ -1,8 +1,8 @@
 /* Stand-in support, not a product part: the little of COM that the native stand-ins in this folder
  * need to hand objects to Mono's COM interop. An object answers QueryInterface for IUnknown, IDispatch
- * and the interface ids its class lists, with one vtable per interface laid out as the C# declaration
- * of that interface: IUnknown and IDispatch first, then its members by name in declaration order,
- * each property as get_ then put_. A member the class does not implement answers E_NOTIMPL. */
+ * and the interface ids its class lists, with one vtable per interface laid out as COM lays it out:
+ * IUnknown and IDispatch first, then its base's members and after them its own, by name, each property
+ * as get_ then put_. A member the class does not implement answers E_NOTIMPL. */
 #ifndef STUB_COM_H
 #define STUB_COM_H
 #include <stddef.h>

@@ -466,7 +466,9 @@ static const Member aa_members[] = {
     {"GetFullTextAA", tcx_CaptureWindow}, {"GetFullTextFromRectangle", aa_GetFullTextFromRectangle},
     {"GetFullTextFromUIElem", tcx_GetTextFromUIElem}, {NULL, NULL}};
 static const Iface aa_ifaces[] = {
-    {"2B5BB8EC-4219-42AE-A486-79D517753198", "GetFullTextAA GetFullTextFromRectangle GetFullTextFromUIElem"},
+    {"2B5BB8EC-4219-42AE-A486-79D517753198", "GetFullTextAA get_HighlightInfo put_HighlightInfo get_ExtractHighlightInfo"
+        " put_ExtractHighlightInfo GetFullTextFromRectangle get_UseClientCoordinates put_UseClientCoordinates"
+        " GetFullTextFromUIElem"},
     {"4652E117-CDF0-4B10-B3C9-4FE74FD0FA5B", NULL}, {"71EA4E83-A80C-435B-8B77-76D2E45D02A6", NULL},
     {"39B4B3E6-4C2B-4574-B9C7-088AF5FAF8A3", NULL}, {"1FA317DF-A401-490A-A35E-160521FF62B1", NULL}, {NULL, NULL}};
 static ComClass aa_class = {"924699E8-66EF-4EB9-AB6E-3CA9660B31EC", aa_ifaces, aa_members, sizeof(Obj), NULL, NULL};

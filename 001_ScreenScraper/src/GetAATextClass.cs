@@ -94,6 +94,21 @@ namespace ScreenScraper
         /// exposed through IDispatch.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] extern string IGetAAText4.GetFullTextFromUIElem([In, MarshalAs(UnmanagedType.IDispatch)] object pUIElemDisp);
+        extern ITHighlightInfo IGetAAText5.HighlightInfo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get;
+            [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set;
+        }
+        extern bool IGetAAText5.ExtractHighlightInfo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set;
+        }
+        extern bool IGetAAText5.UseClientCoordinates
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set;
+        }
 
     }
 }
