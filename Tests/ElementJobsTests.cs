@@ -67,6 +67,7 @@ namespace Tests
         {
             var selected = (TSelectionInfo)factory.NewTSelection().Start((int)TS_SELECTION.tsSelectionWindow, (int)TS_SELECTION_OPTIONS.tsSelFlagDefault);
             ITSelectionInfo info = selected;
+            selected.GetClientCoordinates();
             Assert.Equal((int)TS_SELECTION.tsSelectionWindow, info.Type);
             Assert.Equal(100, info.WindowHandle);
             Assert.Equal((int)TS_SELECTION_RESULT.tsSelResultSuccess, info.SelectionResult);

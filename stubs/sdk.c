@@ -530,6 +530,9 @@ static HRESULT si_put_UIElementID(void *self, BSTR v)
     return S_OK;
 }
 
+/* A selection here holds no points, so there are none to make relative to the window's client area. */
+static HRESULT si_GetClientCoordinates(void *self) { return S_OK; }
+
 static void si_destroy(Obj *o) { free(((Selection *)o)->element); }
 
 static const Member sel_members[] = {{"Start", sel_Start}, {NULL, NULL}};
@@ -540,11 +543,12 @@ static const Member si_members[] = {
     {"get_Type", si_get_Type}, {"put_Type", si_put_Type}, {"get_WindowHandle", si_get_WindowHandle},
     {"put_WindowHandle", si_put_WindowHandle}, {"get_SelectionResult", si_get_SelectionResult},
     {"put_SelectionResult", si_put_SelectionResult}, {"get_UIElementID", si_get_UIElementID},
-    {"put_UIElementID", si_put_UIElementID}, {NULL, NULL}};
+    {"put_UIElementID", si_put_UIElementID}, {"GetClientCoordinates", si_GetClientCoordinates}, {NULL, NULL}};
+#define ITSELECTIONINFO_LAYOUT "get_Type put_Type get_WindowHandle put_WindowHandle get_Points put_Points get_Image" \
+    " put_Image get_UIElementID put_UIElementID get_SelectionResult put_SelectionResult"
 static const Iface si_ifaces[] = {
-    {"C5D9A330-5BB9-4904-B898-4A1DCAFD3C7A", "GetClientCoordinates"},
-    {"12E679EC-86BF-4AA2-AA94-1B8D16E30EAF", "get_Type put_Type get_WindowHandle put_WindowHandle get_Points put_Points"
-        " get_Image put_Image get_UIElementID put_UIElementID get_SelectionResult put_SelectionResult"},
+    {"C5D9A330-5BB9-4904-B898-4A1DCAFD3C7A", ITSELECTIONINFO_LAYOUT " GetClientCoordinates"},
+    {"12E679EC-86BF-4AA2-AA94-1B8D16E30EAF", ITSELECTIONINFO_LAYOUT},
     {NULL, NULL}};
 static ComClass selinfo_class = {"AD58B105-E00C-4F3F-81A5-54F741853E5C", si_ifaces, si_members, sizeof(Selection), si_destroy, NULL};
 
