@@ -619,10 +619,10 @@ static const Member hl_members[] = {
     {"get_hwnd", hl_get_hwnd}, {"put_hwnd", hl_put_hwnd}, {"get_Count", hl_get_Count}, {"Add", hl_Add},
     {"Remove", hl_Remove}, {"Get", hl_Get}, {"PerformHighlight", hl_PerformHighlight},
     {"PerformHighlightFull", hl_PerformHighlight}, {"GetSerializedSize", hl_GetSerializedSize}, {NULL, NULL}};
+#define ITHIGHLIGHTINFO_LAYOUT "get_hwnd put_hwnd get_Count Add Remove Get PerformHighlight PerformHighlightFull"
 static const Iface hl_ifaces[] = {
-    {"72666D63-26BA-46D0-8E0B-A452DD7A06BA", "Add Remove Get PerformHighlight PerformHighlightFull SerializeToBuffer"
-        " DeserializeFromBuffer GetSerializedSize"},
-    {"2236996D-F22D-45CD-AF2E-4543940943D6", "get_hwnd put_hwnd get_Count Add Remove Get PerformHighlight PerformHighlightFull"},
+    {"72666D63-26BA-46D0-8E0B-A452DD7A06BA", ITHIGHLIGHTINFO_LAYOUT " SerializeToBuffer DeserializeFromBuffer GetSerializedSize"},
+    {"2236996D-F22D-45CD-AF2E-4543940943D6", ITHIGHLIGHTINFO_LAYOUT},
     {NULL, NULL}};
 static ComClass hl_class = {"B13501DF-12B3-4A6A-9A5B-8FA1EBCF8699", hl_ifaces, hl_members, sizeof(Highlight), hl_destroy, NULL};
 

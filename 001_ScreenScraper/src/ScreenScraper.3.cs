@@ -136,6 +136,11 @@ namespace ScreenScraper
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void ITHighlightInfo.PerformHighlightFull([In] int delay);
 		#endregion
+
+		#region ITHighlightInfo2 Members
+		extern int ITHighlightInfo2.hwnd { [MethodImpl(MethodImplOptions.InternalCall)]get; [MethodImpl(MethodImplOptions.InternalCall)][param: In]set; }
+		extern int ITHighlightInfo2.Count {[MethodImpl(MethodImplOptions.InternalCall)]get; }
+		#endregion
 	}
 }
 namespace ScreenScraper
