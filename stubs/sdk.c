@@ -380,12 +380,6 @@ static HRESULT text_of_element(void *disp, BSTR *ret)
 
 /* ---- TextCaptureX ---- */
 
-#define ITEXTCAPTUREX15_LAYOUT "GetTextFromPoint GetTextFromRect CaptureInteractive CaptureActiveWindow" \
-    " GetActiveWindowHwnd CaptureInteractiveFreeHand GetTextFromPoint2 CaptureActiveWindow2 GetActiveWindowHwnd2" \
-    " GetCaret GetCaret2 GetTextFromPointWithFont GetTextFromRectWithFont CaptureActiveWindowWithFont" \
-    " GetTextFromPoint2WithFont CaptureActiveWindow2WithFont CaptureWindow CaptureWindowWithFont GetFullTextAA" \
-    " EndCaptureSession GetRectFromText CaptureControl CheckStopEvent SignalStopEvent GetTextFromUIElem" \
-    " GetTextFromUIElemWithFont SetClipboardText GetClipboardText GetActiveWindowHwnd3 GetRectFromUIElemText"
 /* ITextCaptureX to ITextCaptureX13 each lay out a beginning of this */
 #define ITEXTCAPTUREX14_LAYOUT "GetTextFromPoint GetTextFromRect CaptureInteractive CaptureActiveWindow" \
     " GetActiveWindowHwnd CaptureInteractiveFreeHand GetTextFromPoint2 CaptureActiveWindow2 GetActiveWindowHwnd2" \
@@ -396,6 +390,7 @@ static HRESULT text_of_element(void *disp, BSTR *ret)
     " CaptureControl CheckStopEvent SignalStopEvent GetTextFromUIElem GetTextFromUIElemWithFont SetClipboardText" \
     " GetClipboardText GetActiveWindowHwnd3 get_HighlightInfo put_HighlightInfo get_ExtractHighlightInfo" \
     " put_ExtractHighlightInfo get_NativeCaptureTimeoutSec put_NativeCaptureTimeoutSec"
+#define ITEXTCAPTUREX15_LAYOUT ITEXTCAPTUREX14_LAYOUT " GetRectFromUIElemText"
 
 typedef struct { Obj o; int client; } Capture;
 

@@ -173,10 +173,59 @@ namespace ScreenScraper {
             [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")]
             out stdole.IFontDisp font);
         
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+        bool UseClientCoordinates {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+        bool BringWindowToTop {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetFullTextAA([System.Runtime.InteropServices.In] int hwnd);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+        bool FormattedText {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(23)))]
+        int NoWordsInContext {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(23)))]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(24)))]
+        string Context {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(24)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(25)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -242,6 +291,41 @@ namespace ScreenScraper {
         int GetActiveWindowHwnd3(
             [System.Runtime.InteropServices.In] int hwnd,
             [System.Runtime.InteropServices.In] bool bAll);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(36)))]
+        THighlightInfo HighlightInfo {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(36)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(36)))]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(37)))]
+        bool ExtractHighlightInfo {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(37)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(37)))]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(38)))]
+        int NativeCaptureTimeoutSec {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(38)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(38)))]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(39)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

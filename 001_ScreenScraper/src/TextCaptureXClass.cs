@@ -422,7 +422,7 @@ public class TextCaptureXClass : ITextCaptureX15, TextCaptureX, ITextCaptureX, I
 
     /// <summary>
     /// From the ITextCaptureX block onward every member is an explicit implementation for one of
-    /// ITextCaptureX through ITextCaptureX14. Each interface in that chain redeclares the members
+    /// ITextCaptureX through ITextCaptureX15. Each interface in that chain redeclares the members
     /// of the one before, so the same call appears once per interface. C# only lets an explicit
     /// member be called through a reference of that interface type, for example
     /// ((ITextCaptureX5)capture).BringWindowToTop. None of them shows up on a TextCaptureXClass
@@ -2155,7 +2155,7 @@ public class TextCaptureXClass : ITextCaptureX15, TextCaptureX, ITextCaptureX, I
 
     /// <summary>
     /// HighlightInfo and ExtractHighlightInfo first get explicit members in ITextCaptureX13, and
-    /// neither has a public form. Both need a reference of type ITextCaptureX13 or ITextCaptureX14.
+    /// neither has a public form. Both need a reference of type ITextCaptureX13, 14 or 15.
     /// </summary>
     extern THighlightInfo ITextCaptureX13.HighlightInfo
     {
@@ -2411,12 +2411,84 @@ public class TextCaptureXClass : ITextCaptureX15, TextCaptureX, ITextCaptureX, I
     }
 
     /// <summary>
-    /// NativeCaptureTimeoutSec is the only member whose explicit form appears in the
-    /// ITextCaptureX14 block alone, so ITextCaptureX14 is the only shown type that reaches it. The
+    /// NativeCaptureTimeoutSec is the only member whose explicit forms appear in the
+    /// ITextCaptureX14 and ITextCaptureX15 blocks alone, so those are the only types that reach it. The
     /// int passes through with no range check; zero and negative values reach the component as
     /// written, and their effect is defined there.
     /// </summary>
     extern int ITextCaptureX14.NativeCaptureTimeoutSec
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [param: System.Runtime.InteropServices.In]
+        set;
+    }
+
+    // ITextCaptureX15
+
+    extern bool ITextCaptureX15.UseClientCoordinates
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [param: System.Runtime.InteropServices.In]
+        set;
+    }
+
+    extern bool ITextCaptureX15.BringWindowToTop
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [param: System.Runtime.InteropServices.In]
+        set;
+    }
+
+    extern bool ITextCaptureX15.FormattedText
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [param: System.Runtime.InteropServices.In]
+        set;
+    }
+
+    extern int ITextCaptureX15.NoWordsInContext
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [param: System.Runtime.InteropServices.In]
+        set;
+    }
+
+    extern string ITextCaptureX15.Context
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        get;
+    }
+
+    extern THighlightInfo ITextCaptureX15.HighlightInfo
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        get;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [param: System.Runtime.InteropServices.In]
+        [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        set;
+    }
+
+    extern bool ITextCaptureX15.ExtractHighlightInfo
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [param: System.Runtime.InteropServices.In]
+        set;
+    }
+
+    extern int ITextCaptureX15.NativeCaptureTimeoutSec
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         get;
