@@ -194,12 +194,8 @@ static void *rect_of_text(int hwnd, BSTR text, int occurence)
     " IsJavaWindow IsJavaBridgeEnabled GetJREPath InitializeFromSelector Start GetChecked SetChecked GetSelectedItem" \
     " SetSelectedItem Highlight SetFocus IsFocused IsEqual get_autoRefresh put_autoRefresh GetSelector FindFirstElem" \
     " Cleanup GetState IsMinimized InstallJavaBridge"
-#define IUIELEM4_LAYOUT "GetID InitializeFromID InitializeFromPoint IsValid WriteText Activate Click IsInForeground" \
-    " FindAll FindFirst TopLevelElement GetRectangle IsLeaf GetValue GetType GetSubsystem Get Set Wait IsJavaWindow" \
-    " IsJavaBridgeEnabled GetJREPath InitializeFromSelector Start GetChecked SetChecked GetSelectedItem" \
-    " SetSelectedItem Highlight SetFocus IsFocused IsEqual GetSelector FindFirstElem Cleanup GetState IsMinimized" \
-    " InstallJavaBridge InitializeFromUiNode"
-#define GETVALUE_SLOT_IUIELEM4 20 /* 7 + the place of GetValue in IUIELEM4_LAYOUT */
+#define IUIELEM4_LAYOUT IUIELEM3_LAYOUT " InitializeFromUiNode"
+#define GETVALUE_SLOT_IUIELEM4 24 /* 7 + the place of GetValue in IUIELEM4_LAYOUT */
 
 /* item is the element's item in the desktop, -1 for the window's top-level element */
 typedef struct { Obj o; int valid, hwnd, item; } Elem;

@@ -17,6 +17,18 @@ namespace ScreenScraper
         /// Each "new" member below keeps the same DispId and signature as in IUIElem3. A mismatch
         /// would make early-bound and late-bound calls reach different native methods.
         /// </summary>
+        [DispId(1)]
+        new int hwnd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [param: In]
+            set;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -69,6 +81,18 @@ namespace ScreenScraper
         [DispId(13)]
         new void GetRectangle(out int left, out int top, out int right, out int bottom);
 
+        [DispId(14)]
+        new bool UseClientCoordinates
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(14)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(14)]
+            [param: In]
+            set;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         new bool IsLeaf();
@@ -77,6 +101,35 @@ namespace ScreenScraper
         [DispId(16)]
         [return: MarshalAs(UnmanagedType.BStr)]
         new string GetValue();
+
+        [DispId(17)]
+        new IUIElem2 parent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(17)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(18)]
+        new IUIElem2 next
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [DispId(18)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(19)]
+        new IUIElem2 previous
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [DispId(19)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
 
         /// <summary>
         /// As in IUIElem3, this hides object.GetType when the call is made through an
@@ -167,6 +220,18 @@ namespace ScreenScraper
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(38)]
         new bool IsEqual([In] [MarshalAs(UnmanagedType.Interface)] IUIElem pElem);
+
+        [DispId(39)]
+        new bool autoRefresh
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(39)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(39)]
+            [param: In]
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(40)]

@@ -541,6 +541,56 @@ namespace ScreenScraper
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IUIElem3.InstallJavaBridge();
 
+		extern int IUIElem4.hwnd
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern bool IUIElem4.UseClientCoordinates
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern IUIElem2 IUIElem4.parent
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern IUIElem2 IUIElem4.next
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern IUIElem2 IUIElem4.previous
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern bool IUIElem4.autoRefresh
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
 		/// <summary>
 		/// Members added after IUIElem3 start at DispId 40. They are declared after the explicit
 		/// blocks, but COM maps by DispId, not by their order in this class.
