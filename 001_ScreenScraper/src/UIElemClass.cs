@@ -504,8 +504,8 @@ namespace ScreenScraper
 		extern bool IUIElem3.IsEqual([In] [MarshalAs(UnmanagedType.Interface)] IUIElem pElem);
 
 		/// <summary>
-		/// autoRefresh exists only on IUIElem3 and has no public counterpart on the class. It is
-		/// reachable only through a cast to IUIElem3.
+		/// autoRefresh exists only on IUIElem3 and IUIElem4 and has no public counterpart on the
+		/// class. It is reachable only through a cast to one of them.
 		/// </summary>
 		extern bool IUIElem3.autoRefresh
 		{
