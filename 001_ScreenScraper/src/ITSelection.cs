@@ -12,13 +12,4 @@ namespace ScreenScraper
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Start([In] int selection_type, [In] int options);
     } // ITSelection
-
-    [ComImport]
-    [Guid("4E21EA3E-EDF3-419E-9EF5-285A4FAD92CB")]
-    [TypeLibType((short)4288)]
-    public interface ISSSystem
-    {
-        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        void Cleanup();
-    } // ISSSystem
 }
