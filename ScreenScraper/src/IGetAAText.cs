@@ -5,10 +5,10 @@ namespace ScreenScraper
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x10c0 combines Dispatchable, Nonextensible and Dual. Calls may go through the
+    /// TypeLibType combines Dispatchable, Nonextensible and Dual. Calls may go through the
     /// vtable or through IDispatch, so DispIds must stay stable.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("4652E117-CDF0-4B10-B3C9-4FE74FD0FA5B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("4652E117-CDF0-4B10-B3C9-4FE74FD0FA5B")]
     public interface IGetAAText
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ScreenScraper
     /// The runtime does not inherit vtable slots from IGetAAText. GetFullTextAA is declared again
     /// first so that slot order matches the native interface.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("71EA4E83-A80C-435B-8B77-76D2E45D02A6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("71EA4E83-A80C-435B-8B77-76D2E45D02A6")]
     public interface IGetAAText2 : IGetAAText
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ScreenScraper
     /// Every member of IGetAAText2 is restated here in the same order before the new ones. The
     /// vtable layout follows declaration order only.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("39B4B3E6-4C2B-4574-B9C7-088AF5FAF8A3")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("39B4B3E6-4C2B-4574-B9C7-088AF5FAF8A3")]
     public interface IGetAAText3 : IGetAAText2
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ScreenScraper
     /// This redeclares all of IGetAAText3 in order, DispIds 1 to 5, before adding DispId 6. The
     /// native slot layout depends on that sequence.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("1FA317DF-A401-490A-A35E-160521FF62B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("1FA317DF-A401-490A-A35E-160521FF62B1")]
     public interface IGetAAText4 : IGetAAText3
     {
         /// <summary>

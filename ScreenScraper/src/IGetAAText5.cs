@@ -8,7 +8,7 @@ namespace ScreenScraper
     /// All of IGetAAText4 is restated here in its order, DispIds 1 to 6, so that each member keeps
     /// its native slot.
     /// </summary>
-    [Guid("2B5BB8EC-4219-42AE-A486-79D517753198"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("2B5BB8EC-4219-42AE-A486-79D517753198"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGetAAText5 : IGetAAText4
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ScreenScraper
     /// This is the root of the OCR interface chain. Derived versions restate these two members
     /// first, in this order.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("0A293C91-E546-4025-86D0-57A7875EA634")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("0A293C91-E546-4025-86D0-57A7875EA634")]
     public interface IGetOCRText
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ScreenScraper
     /// The members are listed with DispIds 1 through 8 in slot order. Each one matches the DispId
     /// it has in the earlier OCR interfaces.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("3C0EE9FD-0F9B-4162-92D2-AFB4A5A056FA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("3C0EE9FD-0F9B-4162-92D2-AFB4A5A056FA")]
     public interface IGetOCRText10 : IGetOCRText9
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace ScreenScraper
     /// <summary>
     /// This restates IGetOCRText in order, then adds DispId 3 as a new slot.
     /// </summary>
-    [Guid("E5E40C21-EFE8-45AC-AC04-A415924B36CD"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("E5E40C21-EFE8-45AC-AC04-A415924B36CD"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGetOCRText2 : IGetOCRText
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace ScreenScraper
     /// IGetOCRText2. That is why every base member is declared again with "new", in the same order
     /// and with the same DispIds. Reordering them would call the wrong native slot.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("1C943625-61D2-4258-8632-9C65EBB0B9EC")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("1C943625-61D2-4258-8632-9C65EBB0B9EC")]
     public interface IGetOCRText3 : IGetOCRText2
     {
         /// <summary>

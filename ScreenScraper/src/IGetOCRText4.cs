@@ -8,7 +8,7 @@ namespace ScreenScraper
     /// The full layout is DispIds 1 to 4 from IGetOCRText3, then 5 to 8 as new members. The order
     /// must not change.
     /// </summary>
-    [ComImport, Guid("C3F9D942-688D-40FD-BA4C-F69D077A03AF"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("C3F9D942-688D-40FD-BA4C-F69D077A03AF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGetOCRText4 : IGetOCRText3
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace ScreenScraper
     /// <summary>
     /// Base of IGetOCRText10. Its members are not declared here; IGetOCRText10 restates the ones in use.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("3210A33B-4F61-42BB-BAC3-B9859F8B0C48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("3210A33B-4F61-42BB-BAC3-B9859F8B0C48")]
     public interface IGetOCRText9
     {
     }

@@ -5,7 +5,7 @@ namespace ScreenScraper
 
     [ComImport]
     [Guid("4E21EA3E-EDF3-419E-9EF5-285A4FAD92CB")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISSSystem
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

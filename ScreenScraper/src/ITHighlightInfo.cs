@@ -8,7 +8,7 @@ namespace ScreenScraper
     /// </summary>
     [ComImport]
     [Guid("2236996D-F22D-45CD-AF2E-4543940943D6")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITHighlightInfo
     {
         [DispId(1)]
@@ -32,7 +32,7 @@ namespace ScreenScraper
     /// </summary>
     [ComImport]
     [Guid("72666D63-26BA-46D0-8E0B-A452DD7A06BA")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITHighlightInfo2 : ITHighlightInfo
     {
         [DispId(1)]

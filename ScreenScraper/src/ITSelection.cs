@@ -5,7 +5,7 @@ namespace ScreenScraper
 
     [ComImport]
     [Guid("CE5647E5-E723-43A1-88C5-4FBC082F17E4")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITSelection
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

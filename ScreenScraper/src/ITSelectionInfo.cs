@@ -6,7 +6,7 @@ namespace ScreenScraper
 
     [ComImport]
     [Guid("12E679EC-86BF-4AA2-AA94-1B8D16E30EAF")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITSelectionInfo
     {
         [DispId(1)]
@@ -26,7 +26,7 @@ namespace ScreenScraper
 
     [ComImport]
     [Guid("C5D9A330-5BB9-4904-B898-4A1DCAFD3C7A")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITSelectionInfo2 : ITSelectionInfo
     {
         #region Members of ITSelectionInfo

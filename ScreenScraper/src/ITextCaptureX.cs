@@ -6,7 +6,7 @@ namespace ScreenScraper
 
     [ComImport]
     [Guid("EEA5ABD9-2C89-4CDD-9C07-C3DDDF162A37")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITextCaptureX
     {
         /// <summary>

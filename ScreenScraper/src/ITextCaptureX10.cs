@@ -11,7 +11,7 @@ namespace ScreenScraper
     /// </summary>
     [ComImport]
     [Guid("2F31D2C1-884C-4A65-BF7E-C0F362795C25")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITextCaptureX10 : ITextCaptureX9
     {
         #region Members of ITextCaptureX.ITextCaptureX

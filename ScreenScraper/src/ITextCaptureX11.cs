@@ -4,10 +4,10 @@ namespace ScreenScraper
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// Flags 4288 are 0x40 + 0x80 + 0x1000 (dual, non-extensible, dispatchable), so callers can
+	/// The type flags (dual, non-extensible, dispatchable) let callers
 	/// bind through the vtable or through IDispatch by DispId.
 	/// </summary>
-	[ComImport, Guid("80F2E9CE-A674-4831-8FE8-BF17270B6A7C"), TypeLibType(((short) (4288)))]
+	[ComImport, Guid("80F2E9CE-A674-4831-8FE8-BF17270B6A7C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface ITextCaptureX11 : ITextCaptureX10
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace ScreenScraper
 	/// <summary>
 	/// Same layout flags as ITextCaptureX11: a dual, non-extensible, dispatchable interface.
 	/// </summary>
-	[ComImport, Guid("9647861E-6BC5-4906-9B22-807CA2A7302B"), TypeLibType(((short)(4288)))]
+	[ComImport, Guid("9647861E-6BC5-4906-9B22-807CA2A7302B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface ITextCaptureX12 : ITextCaptureX11
 	{
 		/// <summary>

@@ -9,7 +9,7 @@ namespace ScreenScraper
     /// or removing a member shifts every later slot and calls the wrong native method. No
     /// InterfaceType is given, so the interface is treated as dual.
     /// </summary>
-    [ComImport, Guid("010EF7AF-96F2-4F5A-9DFB-D81FB259CF12"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("010EF7AF-96F2-4F5A-9DFB-D81FB259CF12"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITextCaptureX13 : ITextCaptureX12
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace ScreenScraper {
     /// declaration order here, so reordering or inserting members shifts every later slot.
     /// Late-bound callers use the DispIds, which must match the component's type library.
     /// </summary>
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("F7ACFE99-3CC9-40DA-85D1-42D882CAE986")]
     [ComImport()]
     public interface ITextCaptureX14 : ITextCaptureX13 {

@@ -17,7 +17,7 @@ namespace ScreenScraper {
         /// <param name="x">x</param>
         /// <param name="y">y</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromPoint([System.Runtime.InteropServices.In()] int hwnd, [System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
@@ -31,7 +31,7 @@ namespace ScreenScraper {
         /// <param name="width">width</param>
         /// <param name="height">height</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromRect(
@@ -50,7 +50,7 @@ namespace ScreenScraper {
         /// <param name="width">width</param>
         /// <param name="height">height</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int CaptureInteractive(out int hwnd, out int left, out int top, out int width, out int height);
         
@@ -58,7 +58,7 @@ namespace ScreenScraper {
         /// CaptureActiveWindow Method
         /// </summary>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureActiveWindow();
@@ -67,7 +67,7 @@ namespace ScreenScraper {
         /// GetActiveWindowHwnd Method
         /// </summary>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int GetActiveWindowHwnd();
         
@@ -77,7 +77,7 @@ namespace ScreenScraper {
         /// <param name="hwnd">hwnd</param>
         /// <param name="arPoints">arPoints</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int CaptureInteractiveFreeHand(out int hwnd, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object arPoints);
         
@@ -89,7 +89,7 @@ namespace ScreenScraper {
         /// <param name="y">y</param>
         /// <param name="separators">separators</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromPoint2(
@@ -103,7 +103,7 @@ namespace ScreenScraper {
         /// </summary>
         /// <param name="pid">pid</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureActiveWindow2([System.Runtime.InteropServices.In()] int pid);
@@ -113,7 +113,7 @@ namespace ScreenScraper {
         /// </summary>
         /// <param name="pid">pid</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int GetActiveWindowHwnd2([System.Runtime.InteropServices.In()] int pid);
         
@@ -123,7 +123,7 @@ namespace ScreenScraper {
         /// <param name="hwnd">hwnd</param>
         /// <param name="x">x</param>
         /// <param name="y">y</param>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetCaret([System.Runtime.InteropServices.In()] int hwnd, out int x, out int y);
         
@@ -133,7 +133,7 @@ namespace ScreenScraper {
         /// <param name="hwnd">hwnd</param>
         /// <param name="x">x</param>
         /// <param name="y">y</param>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetCaret2(out int hwnd, out int x, out int y);
         
@@ -145,7 +145,7 @@ namespace ScreenScraper {
         /// <param name="y">y</param>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromPointWithFont(
@@ -164,7 +164,7 @@ namespace ScreenScraper {
         /// <param name="height">height</param>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromRectWithFont(
@@ -180,7 +180,7 @@ namespace ScreenScraper {
         /// </summary>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureActiveWindowWithFont([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] out stdole.IFontDisp font);
@@ -194,7 +194,7 @@ namespace ScreenScraper {
         /// <param name="separators">separators</param>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromPoint2WithFont(
@@ -210,7 +210,7 @@ namespace ScreenScraper {
         /// <param name="pid">pid</param>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureActiveWindow2WithFont(
@@ -222,7 +222,7 @@ namespace ScreenScraper {
         /// </summary>
         /// <param name="hwnd">hwnd</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureWindow([System.Runtime.InteropServices.In()] int hwnd);
@@ -233,7 +233,7 @@ namespace ScreenScraper {
         /// <param name="hwnd">hwnd</param>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureWindowWithFont(
@@ -244,7 +244,7 @@ namespace ScreenScraper {
         /// UseClientCoordinates Property
         /// </summary>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
         bool UseClientCoordinates {
             // The getter and setter of UseClientCoordinates share DispId 19, as a COM property get
             // and put pair on one dispatch member. Late-bound callers reach both through that one
@@ -256,7 +256,7 @@ namespace ScreenScraper {
             // through COM instead of running managed code. The bool is marshalled as a COM
             // VARIANT_BOOL, not a one-byte value.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+            [System.Runtime.InteropServices.DispIdAttribute(19)]
             get;
             // The setter takes the flag by value with an In direction only, so nothing comes back
             // through the parameter. Any failure from the component surfaces as an exception made
@@ -267,7 +267,7 @@ namespace ScreenScraper {
             // when a change takes effect. Set it before the calls it should govern, and do not
             // expect earlier results to change.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+            [System.Runtime.InteropServices.DispIdAttribute(19)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -276,7 +276,7 @@ namespace ScreenScraper {
         /// BringWindowToTop Property
         /// </summary>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
         bool BringWindowToTop {
             // BringWindowToTop is DispId 20 for both accessors and sits right after
             // UseClientCoordinates. That follows the dispatch numbering, which runs in step with
@@ -287,7 +287,7 @@ namespace ScreenScraper {
             // boolean. Reading it has no shown side effect, but it is still a cross-boundary COM
             // call and can throw whatever HRESULT the component returns.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+            [System.Runtime.InteropServices.DispIdAttribute(20)]
             get;
             // The setter for DispId 20 is in-only and must stay directly after its getter to keep
             // the vtable layout. The name points to an option that decides whether a target window
@@ -297,7 +297,7 @@ namespace ScreenScraper {
             // Callers that share one instance share this setting, and a value left on by one
             // caller carries into later captures by another.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+            [System.Runtime.InteropServices.DispIdAttribute(20)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -307,7 +307,7 @@ namespace ScreenScraper {
         /// </summary>
         /// <param name="hwnd">hwnd</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetFullTextAA([System.Runtime.InteropServices.In()] int hwnd);

@@ -17,7 +17,7 @@ namespace ScreenScraper {
         /// <param name="x">x</param>
         /// <param name="y">y</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromPoint([System.Runtime.InteropServices.In()] int hwnd, [System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
@@ -31,7 +31,7 @@ namespace ScreenScraper {
         /// <param name="width">width</param>
         /// <param name="height">height</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromRect(
@@ -50,7 +50,7 @@ namespace ScreenScraper {
         /// <param name="width">width</param>
         /// <param name="height">height</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int CaptureInteractive(out int hwnd, out int left, out int top, out int width, out int height);
         
@@ -58,7 +58,7 @@ namespace ScreenScraper {
         /// CaptureActiveWindow Method
         /// </summary>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureActiveWindow();
@@ -67,7 +67,7 @@ namespace ScreenScraper {
         /// GetActiveWindowHwnd Method
         /// </summary>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int GetActiveWindowHwnd();
         
@@ -77,7 +77,7 @@ namespace ScreenScraper {
         /// <param name="hwnd">hwnd</param>
         /// <param name="arPoints">arPoints</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int CaptureInteractiveFreeHand(out int hwnd, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object arPoints);
         
@@ -89,7 +89,7 @@ namespace ScreenScraper {
         /// <param name="y">y</param>
         /// <param name="separators">separators</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromPoint2(
@@ -103,7 +103,7 @@ namespace ScreenScraper {
         /// </summary>
         /// <param name="pid">pid</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureActiveWindow2([System.Runtime.InteropServices.In()] int pid);
@@ -113,7 +113,7 @@ namespace ScreenScraper {
         /// </summary>
         /// <param name="pid">pid</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int GetActiveWindowHwnd2([System.Runtime.InteropServices.In()] int pid);
         
@@ -123,7 +123,7 @@ namespace ScreenScraper {
         /// <param name="hwnd">hwnd</param>
         /// <param name="x">x</param>
         /// <param name="y">y</param>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetCaret([System.Runtime.InteropServices.In()] int hwnd, out int x, out int y);
         
@@ -133,7 +133,7 @@ namespace ScreenScraper {
         /// <param name="hwnd">hwnd</param>
         /// <param name="x">x</param>
         /// <param name="y">y</param>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetCaret2(out int hwnd, out int x, out int y);
         
@@ -145,7 +145,7 @@ namespace ScreenScraper {
         /// <param name="y">y</param>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromPointWithFont(
@@ -164,7 +164,7 @@ namespace ScreenScraper {
         /// <param name="height">height</param>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromRectWithFont(
@@ -180,7 +180,7 @@ namespace ScreenScraper {
         /// </summary>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureActiveWindowWithFont([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] out stdole.IFontDisp font);
@@ -194,7 +194,7 @@ namespace ScreenScraper {
         /// <param name="separators">separators</param>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextFromPoint2WithFont(
@@ -210,7 +210,7 @@ namespace ScreenScraper {
         /// <param name="pid">pid</param>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureActiveWindow2WithFont(
@@ -222,7 +222,7 @@ namespace ScreenScraper {
         /// </summary>
         /// <param name="hwnd">hwnd</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureWindow([System.Runtime.InteropServices.In()] int hwnd);
@@ -233,7 +233,7 @@ namespace ScreenScraper {
         /// <param name="hwnd">hwnd</param>
         /// <param name="font">font</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string CaptureWindowWithFont(
@@ -244,7 +244,7 @@ namespace ScreenScraper {
         /// UseClientCoordinates Property
         /// </summary>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
         bool UseClientCoordinates {
             // ITextCaptureX6 re-declares every ITextCaptureX5 member with the same DispIds, 1
             // through 21, before adding its own. A ComImport interface that inherits another still
@@ -255,7 +255,7 @@ namespace ScreenScraper {
             // The accessor attributes repeat the property-level DispId so that both the property
             // and each accessor carry the same dispatch number.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+            [System.Runtime.InteropServices.DispIdAttribute(19)]
             get;
             // This setter is in-only and shares DispId 19 with the getter above. It must keep the
             // position it has in ITextCaptureX5, since a cast to either interface reaches the same
@@ -265,7 +265,7 @@ namespace ScreenScraper {
             // holds. A bool passed here is converted to VARIANT_BOOL on the way in. True and false
             // are the only values a managed caller can send.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+            [System.Runtime.InteropServices.DispIdAttribute(19)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -274,7 +274,7 @@ namespace ScreenScraper {
         /// BringWindowToTop Property
         /// </summary>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
         bool BringWindowToTop {
             // The BringWindowToTop getter is repeated with DispId 20 so that the layout of
             // ITextCaptureX6 begins with the exact layout of ITextCaptureX5. New members can only
@@ -284,7 +284,7 @@ namespace ScreenScraper {
             // copies drift apart, calls through the two interfaces stop agreeing on the native
             // slot each property uses.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+            [System.Runtime.InteropServices.DispIdAttribute(20)]
             get;
             // This setter keeps the inherited slot and DispId 20 and is in-only. Like the other
             // options, it is state on the component instance and not a per-call argument. Changing
@@ -292,7 +292,7 @@ namespace ScreenScraper {
             // set again. When one instance is shared, set the option just before the capture that
             // needs it. Do not rely on a value set elsewhere.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+            [System.Runtime.InteropServices.DispIdAttribute(20)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -302,7 +302,7 @@ namespace ScreenScraper {
         /// </summary>
         /// <param name="hwnd">hwnd</param>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetFullTextAA([System.Runtime.InteropServices.In()] int hwnd);
@@ -311,7 +311,7 @@ namespace ScreenScraper {
         /// FormattedText Property
         /// </summary>
         /// <returns>Return Value</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
         bool FormattedText {
             // FormattedText, DispId 22, is the only member ITextCaptureX6 adds. It comes after
             // GetFullTextAA, DispId 21, so its getter takes the first vtable slot past the
@@ -321,7 +321,7 @@ namespace ScreenScraper {
             // COM interface query, which throws InvalidCastException if the object does not
             // implement this interface's Guid.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+            [System.Runtime.InteropServices.DispIdAttribute(22)]
             get;
             // The setter shares DispId 22 with the getter and takes the flag in-only. It must stay
             // right after the getter, or the put and get slots swap. The name suggests it chooses
@@ -330,7 +330,7 @@ namespace ScreenScraper {
             // still returns a plain string, so callers that parse the result should expect its
             // content to change when this flag flips.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+            [System.Runtime.InteropServices.DispIdAttribute(22)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }

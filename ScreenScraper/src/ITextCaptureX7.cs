@@ -9,7 +9,7 @@ namespace ScreenScraper
 	/// does not inherit base slots into a derived ComImport interface, so members must stay in this
 	/// order and none may be removed or reordered.
 	/// </summary>
-	[ComImport, Guid("88CCC373-72B2-4AFD-AD2A-8C39956ECBFE"), TypeLibType(4288)]
+	[ComImport, Guid("88CCC373-72B2-4AFD-AD2A-8C39956ECBFE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface ITextCaptureX7 : ITextCaptureX6
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ namespace ScreenScraper
 	/// Repeats all 25 X7 members in the same order so that GetRectFromText lands in the slot right
 	/// after them.
 	/// </summary>
-	[ComImport, Guid("181482EE-078A-420E-9B70-605029542C92"), TypeLibType(4288)]
+	[ComImport, Guid("181482EE-078A-420E-9B70-605029542C92"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface ITextCaptureX8 : ITextCaptureX7
 	{
 		/// <summary>

@@ -11,7 +11,7 @@ namespace ScreenScraper
     /// added at this level are declared here and the GUID must match the registered type library or
     /// the cast from the COM object fails.
     /// </summary>
-    [Guid("55826D98-97B3-4614-88E1-8F6C66C90C60"), ComImport, TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [Guid("55826D98-97B3-4614-88E1-8F6C66C90C60"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITextCaptureX9 : ITextCaptureX8
     {
         /// <summary>

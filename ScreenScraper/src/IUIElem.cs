@@ -10,7 +10,7 @@ namespace ScreenScraper
     /// Base element interface; IUIElem2 re-declares every one of these members with new so the
     /// v-table order of the derived interface starts with them.
     /// </summary>
-    [Guid("ABFB4D5E-9035-46DE-8DD7-238E188E4A14"), TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable))), ComImport]
+    [Guid("ABFB4D5E-9035-46DE-8DD7-238E188E4A14"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IUIElem
     {
         [DispId(1)]
@@ -77,7 +77,7 @@ namespace ScreenScraper
     /// Extends IUIElem; because COM interop maps interfaces by v-table slot, all base members are
     /// repeated here in the same order before the new ones.
     /// </summary>
-    [ComImport, Guid("23939C9C-2850-4B30-B2A7-D3F962D83AB1"), TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport, Guid("23939C9C-2850-4B30-B2A7-D3F962D83AB1"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IUIElem2 : IUIElem
     {
         /// <summary>
@@ -155,14 +155,14 @@ namespace ScreenScraper
         {
             // Marked hidden in the type library, so it is left out of browsers while staying
             // callable.
-            [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)TypeLibFuncFlags.FHidden))]
+            [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         [DispId(0x13)]
         IUIElem2 previous
         {
-            [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)TypeLibFuncFlags.FHidden))]
+            [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -174,7 +174,7 @@ namespace ScreenScraper
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetType();
         [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)TypeLibFuncFlags.FHidden))]
+        [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         string GetSubsystem();
         /// <summary>
         /// Attribute values are passed as VARIANTs, so the returned object's runtime type depends
