@@ -196,7 +196,7 @@ namespace ScreenScraper
             try
             {
                 function = (DelegateCreateComObject)Marshal.GetDelegateForFunctionPointer(
-                    (IntPtr)functionPtr,
+                    functionPtr,
                     typeof(DelegateCreateComObject));
             }
             catch ( Exception ex )
