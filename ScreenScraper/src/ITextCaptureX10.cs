@@ -14,7 +14,7 @@ namespace ScreenScraper
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITextCaptureX10 : ITextCaptureX9
     {
-        #region Members of ITextCaptureX.ITextCaptureX
+        #region Members of ITextCaptureX
         /// <summary>
         /// The dispatch IDs in this block repeat the ITextCaptureX IDs so that late-bound callers
         /// reach the same members.

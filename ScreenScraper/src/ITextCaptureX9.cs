@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace ScreenScraper
 {
-    #region AXIUI IMPORTS.CS
-
     /// <summary>
     /// COM import of the text-capture interface; it derives from ITextCaptureX8, so only members
     /// added at this level are declared here and the GUID must match the registered type library or
@@ -153,6 +151,4 @@ namespace ScreenScraper
         [return: MarshalAs(UnmanagedType.BStr)]
         string CaptureControl([In] int hwnd, [In, MarshalAs(UnmanagedType.BStr)] string class_name, [In, MarshalAs(UnmanagedType.BStr)] string aa_name, [In] int aa_role);
     }
-
-    #endregion
 }

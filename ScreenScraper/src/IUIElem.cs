@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace ScreenScraper
 {
-    #region AXUIEXT FILES
-
     /// <summary>
     /// Base element interface; IUIElem2 re-declares every one of these members with new so the
     /// v-table order of the derived interface starts with them.
@@ -199,5 +197,4 @@ namespace ScreenScraper
         string GetJREPath();
 
     }
-    #endregion
 }
