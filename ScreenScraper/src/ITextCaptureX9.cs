@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 namespace ScreenScraper
 {
     /// <summary>
-    /// COM import of the text-capture interface; it derives from ITextCaptureX8, so only members
-    /// added at this level are declared here and the GUID must match the registered type library or
+    /// COM import of the text-capture interface; it derives from ITextCaptureX8, so the base's
+    /// members are declared again here, in order, and the GUID must match the registered type library or
     /// the cast from the COM object fails.
     /// </summary>
     [Guid("55826D98-97B3-4614-88E1-8F6C66C90C60"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
