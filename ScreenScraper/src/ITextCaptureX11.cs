@@ -4,8 +4,8 @@ namespace ScreenScraper
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// The type flags (dual, non-extensible, dispatchable) let callers
-	/// bind through the vtable or through IDispatch by DispId.
+	/// The type flags (dual, non-extensible, dispatchable) let callers bind through the vtable or
+	/// through IDispatch by DispId.
 	/// </summary>
 	[ComImport, Guid("80F2E9CE-A674-4831-8FE8-BF17270B6A7C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface ITextCaptureX11 : ITextCaptureX10
